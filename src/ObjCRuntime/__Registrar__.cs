@@ -15,13 +15,19 @@ namespace ObjCRuntime {
 			return LookupUnmanagedFunctionImpl (symbol, id);
 		}
 
+		static nint LookupUnmanagedFunctionImpl (string symbol, int id)
+		{
+			// AppDelegate exports no method of its own: every lookup answers -1, not found.
+			return -1;
+		}
+
 		RuntimeTypeHandle IManagedRegistrar.LookupType (uint id)
 		{
-			// Only one type is registered here, so every id, known or not, resolves to
-			// AppDelegate.
+			// Only one type is registered here: id 0 is AppDelegate, any other id is not
+			// found.
 			switch (id) {
 			case 0: return typeof (global::OpenHabitTracker.Blazor.Maui.AppDelegate).TypeHandle;
-			default: return typeof (global::OpenHabitTracker.Blazor.Maui.AppDelegate).TypeHandle;
+			default: return default;
 			}
 		}
 
