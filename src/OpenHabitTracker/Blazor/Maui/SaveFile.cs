@@ -18,7 +18,7 @@ public class SaveFile : ISaveFile
         // The whole string is encoded to UTF-8 up front, so the saved file holds the content as
         // UTF-8 and the stream lives until the saver finishes.
         using var stream = new MemoryStream(Encoding.UTF8.GetBytes(content));
-        var fileSaverResult = await  CommunityToolkit.Maui.Storage.FileSaver.Default.SaveAsync(filename, stream, CancellationToken.None );
+        var fileSaverResult = await FileSaver.Default.SaveAsync(filename, stream, CancellationToken.None);
 
         if (fileSaverResult.IsSuccessful)
         {
